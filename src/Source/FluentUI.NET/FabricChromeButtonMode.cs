@@ -1,0 +1,10 @@
+namespace FluentUI
+{
+    public enum FabricChromeButtonMode
+    {
+        Close,
+        Minimize,
+        Maximize,
+        Restore
+    }
+}
