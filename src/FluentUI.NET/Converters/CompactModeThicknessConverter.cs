@@ -14,11 +14,11 @@ namespace FluentUI.Converters
             var strThickness = parameter.ToString().Split('|');
             if (strThickness.Length != 2) throw new InvalidOperationException();
 
-            var regularLTR = (Thickness)new ThicknessConverter().ConvertFromInvariantString(strThickness[0]);
-            var compactLTR = (Thickness)new ThicknessConverter().ConvertFromInvariantString(strThickness[1]);
+            var regular = (Thickness)new ThicknessConverter().ConvertFromInvariantString(strThickness[0]);
+            var compact = (Thickness)new ThicknessConverter().ConvertFromInvariantString(strThickness[1]);
 
-            if (value is bool convertedValue) return convertedValue ? regularLTR : compactLTR;
-            return compactLTR;
+            if (value is bool convertedValue) return convertedValue ? regular : compact;
+            return compact;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
